@@ -38,7 +38,7 @@ public class ProgramsTest
         Assert.Equal("", Run("mono", Exe(part)));
         for (int i = 0; i < 60 && Run("lpstat", "-o") != ""; i++)
             Thread.Sleep(500);
-        Assert.Contains($"Pages: {pages}\n", string.Join(" ", Run("pdfinfo", Pdf).Split(' ', StringSplitOptions.RemoveEmptyEntries)));
+        Assert.Matches($@"Pages:\s+{pages}\n", Run("pdfinfo", Pdf));
         string[] pageTexts = Run("pdftotext", Pdf, "-").Split('\f')[..pages];
         Assert.All(pageTexts, text => Assert.Equal("Stampare Hello World!", text.Trim()));
     }
@@ -69,7 +69,8 @@ public class ProgramsTest
         Assert.Equal(["Buongiorno", "Buonasera", "Buonanotte"], Enumerable.Range(0, 3).Select(i => item07.GetValue(raccolta07, [i])));
 
         object raccolta08 = New("008_part", "RaccoltaDiStringhe");
-        Assert.Null(Property(raccolta08, "Item").GetValue(raccolta08, [-1]));
-        Assert.Null(Property(raccolta08, "Item").GetValue(raccolta08, [3]));
+        PropertyInfo item08 = Property(raccolta08, "Item");
+        Assert.Null(item08.GetValue(raccolta08, [-1]));
+        Assert.Null(item08.GetValue(raccolta08, [3]));
     }
 }
