@@ -18,9 +18,10 @@ public class ConsolePrint
     private void doc_PrintPage(System.Object sender, PrintPageEventArgs e)
     {
         string text = "Stampare Hello World!";
-        Font printFont = new Font("Arial", 20);
-
-        e.Graphics.DrawString(text, printFont, Brushes.Red, 0, 0);
+        using (Font printFont = new Font("Arial", 20))
+        {
+            e.Graphics.DrawString(text, printFont, Brushes.Red, 0, 0);
+        }
         // Post-decrement checks before lowering, so a starting count of 5 asks for more pages five
         // times: six pages print in total, all in one job.
         if (nPages-- > 0)

@@ -19,9 +19,11 @@ public class ConsolePrint
 	private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
 	{
 		string text = "Stampare Hello World!";
-		Font font = new Font("Arial", 20f);
-		// The text starts at the page origin; HasMorePages stays false, so only one page prints.
-		e.Graphics.DrawString(text, font, Brushes.Red, 0f, 0f);
+		using (Font font = new Font("Arial", 20f))
+		{
+			// The text starts at the page origin; HasMorePages stays false, so only one page prints.
+			e.Graphics.DrawString(text, font, Brushes.Red, 0f, 0f);
+		}
 	}
 	
 	[STAThread]
