@@ -1,18 +1,18 @@
 using System;
 
 class Persona {
-    private string n = "[NON IMPOSTATA]";
+    private string nome = "[NON IMPOSTATA]";
     public string Nome {
-        get => n;
+        get => nome;
         // Null assignments are ignored, so the field keeps its previous value; empty strings still
         // overwrite it.
-        set { if (value != null) n = value;}
+        set { if (value != null) nome = value;}
     }
 
-    private string c = "[NON IMPOSTATA]";
+    private string cognome = "[NON IMPOSTATA]";
     public string Cognome {
-        get => c;
-        set { if (value != null) c = value;}
+        get => cognome;
+        set { if (value != null) cognome = value;}
     }
 }
 
