@@ -10,13 +10,13 @@ public class ConsolePrint
 	public ConsolePrint()
 	{
 		doc = new PrintDocument();
-		doc.PrintPage += new PrintPageEventHandler(printDoc_PrintPage);
+		doc.PrintPage += new PrintPageEventHandler(doc_PrintPage);
 		// The whole print job runs inside the constructor, so creating the object is what prints
 		// the page.
 		doc.Print();
 	}
 
-	private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
+	private void doc_PrintPage(object sender, PrintPageEventArgs e)
 	{
 		string text = "Stampare Hello World!";
 		using (Font font = new Font("Arial", 20f))
