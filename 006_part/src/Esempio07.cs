@@ -10,7 +10,7 @@ class Esempio07
 {
     public static void Main()
     {
-        // Declaring the variable alone leaves it unassigned; using it before line 18 won't
+        // Declaring the variable alone leaves it unassigned; using it before the next line won't
         // compile.
         Persona p;
         p = new Persona();
